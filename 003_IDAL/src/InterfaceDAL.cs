@@ -1,0 +1,9 @@
+namespace IDAL
+{
+   /// <summary>
+   /// Declares no members; the data-access contracts are the interfaces in this namespace.
+   /// </summary>
+   public class InterfaceDAL
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using SysHelper;
+using IBLL;
+using MODEL;
+
+namespace SysController
+{
+    public static class SystemController
+    {
+        public static void Test()
+        {
+            // The query result is thrown away.
+            OperateContext.CurrentContext.BllSession.IMaterial_BLL.GetListByWhere(s => s.IsDel == false);
+            Material materials = new Material();
+            // Only IsDel and CreateUser are sent as changed fields, using a freshly built
+            // Material.
+            OperateContext.CurrentContext.BllSession.IMaterial_BLL.Modify(materials, new string[]
+                    {
+                        "IsDel",
+                        "CreateUser"
+
+                    });
+            OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).ToString());
+            // This call comes after SaveChanges, so it is not saved within this method.
+            OperateContext.CurrentContext.BllSession.IMaterial_BLL.ModifyIsNullADD(materials, s => s.MaterialID == 11);
+
+        }
+
+    }
+}
