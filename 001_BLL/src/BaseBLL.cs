@@ -115,9 +115,9 @@ namespace BLL
         /// rowCount comes back from the data layer. isAsc defaults to ascending order when the
         /// caller leaves it out.
         /// </summary>
-        public virtual List<T> GetPagedList<K>(int pageIndex, int pageSize, out int rowCount, Expression<Func<T, bool>> whereLambda, Expression<Func<T, K>> orderBy, bool isAsc = true)
+        public virtual List<T> GetPagedList<K>(int pageIndex, int pageSize, ref int rowCount, Expression<Func<T, bool>> whereLambda, Expression<Func<T, K>> orderBy, bool isAsc = true)
         {
-            return idal.GetPagedList<K>(pageIndex, pageSize, out rowCount, whereLambda, orderBy, isAsc);
+            return idal.GetPagedList<K>(pageIndex, pageSize, ref rowCount, whereLambda, orderBy, isAsc);
         }
 
 
@@ -138,7 +138,7 @@ namespace BLL
         /// <summary>
         /// T0 is independent of T, so a procedure can return rows of any shape.
         /// </summary>
-        public virtual List<T0> ExecProcedure<T0>(string functionName, params System.Data.Objects.ObjectParameter[] parameter)
+        public virtual List<T0> ExecProcedure<T0>(string functionName, params System.Data.Entity.Core.Objects.ObjectParameter[] parameter)
         {
             return idal.ExecProcedure<T0>(functionName, parameter);
         }

@@ -30,6 +30,6 @@ namespace IBLL
         /// Uses ObjectContext-style ObjectParameter, so output values come back through the passed
         /// parameters.
         /// </summary>
-        List<T0> ExecProcedure<T0>(string functionName, params System.Data.Objects.ObjectParameter[] parameter);
+        List<T0> ExecProcedure<T0>(string functionName, params System.Data.Entity.Core.Objects.ObjectParameter[] parameter);
     }
 }

@@ -1,9 +1,0 @@
-namespace DAL
-{
-    /// <summary>
-    /// Empty class holding nothing; all data access lives in BaseDAL.
-    /// </summary>
-    public class DAL
-    {
-    }
-}
