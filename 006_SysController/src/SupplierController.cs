@@ -20,8 +20,8 @@ namespace SysController
                 OperateContext.CurrentContext.BllSession.ISupplier_BLL.ModifyIsNullADD(item, s => s.SupplierID == item.SupplierID);
 
             }
-            // The type name passed to SaveChanges is a label such as "MODEL.Supplier".
-            return OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Supplier).ToString());
+            // SaveChanges takes the name the suppliers' context is stored under, "Supplier".
+            return OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Supplier).Name);
 
         }
 
@@ -44,7 +44,7 @@ namespace SysController
                 OperateContext.CurrentContext.BllSession.ISupplier_BLL.Del(item);
 
             }
-            return OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Supplier).ToString());
+            return OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Supplier).Name);
 
         }
     }

@@ -19,7 +19,7 @@ namespace SysController
                         "CreateUser"
 
                     });
-            OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).ToString());
+            OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).Name);
             // This call comes after SaveChanges, so it is not saved within this method.
             OperateContext.CurrentContext.BllSession.IMaterial_BLL.ModifyIsNullADD(materials, s => s.MaterialID == 11);
 
