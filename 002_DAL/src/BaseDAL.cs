@@ -237,6 +237,7 @@ namespace DAL
         {
             // Where is applied after the ordering; the ascending or descending order is kept.
             // Pages start at 1 here as well.
+            rowCount = db.Set<T>().Where(whereLambda).Count();
             if (isAsc)
             {
                 return db.Set<T>().OrderBy(orderBy).Where(whereLambda).Skip((pageIndex - 1) * pageSize).Take(pageSize).ToList();
