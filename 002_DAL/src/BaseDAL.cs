@@ -78,19 +78,19 @@ namespace DAL
                     Type t = typeof(T);
                     //获取所有类的字段属性
                     List<System.Reflection.PropertyInfo> proInfoLsT = t.GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).ToList();
-                    // Only non-primitive properties are kept, so string, decimal, DateTime and
-                    // nullable types stay in the list while int and bool are left out.
+                    // Only the mapped columns are kept, without the key: the matched rows keep their
+                    // own keys, and navigation and collection properties are left out.
+                    List<string> columns = db.Entry(lsModel[0]).CurrentValues.PropertyNames.Except(((IObjectContextAdapter)db).ObjectContext.ObjectStateManager.GetObjectStateEntry(lsModel[0]).EntityKey.EntityKeyValues.Select(k => k.Key)).ToList();
                     List<string> ls = new List<string>();
                     proInfoLsT.ForEach(p =>
                     {
-                        //排除基元类型属性
-                        if (!p.PropertyType.IsPrimitive)
+                        //排除主键和导航属性
+                        if (columns.Contains(p.Name))
                         {
                             ls.Add(p.Name);
                         }
                     });
-                    // A caller passing isAll=true therefore updates only the collected
-                    // non-primitive properties.
+                    // A caller passing isAll=true therefore updates every column but the key.
                     ModifiedProNames = ls.ToArray();
                 }
                 // This is the query-based Modify, which copies values onto the loaded entities
@@ -270,9 +270,9 @@ namespace DAL
         /// <returns>reader</returns>
         public virtual object SqlQuery(string sql, params object[] paras)
         {
-            // Rows are materialized as plain object, and the query runs lazily when the result is
+            // Rows are materialized as T, untracked, and the query runs lazily when the result is
             // enumerated.
-            return db.Database.SqlQuery(typeof(object), sql, paras);
+            return db.Database.SqlQuery(typeof(T), sql, paras);
         }
         #endregion 原生操作方案
         #region 函数（EF刷新不及时）

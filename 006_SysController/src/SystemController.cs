@@ -20,8 +20,9 @@ namespace SysController
 
                     });
             OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).Name);
-            // This call comes after SaveChanges, so it is not saved within this method.
+            // This call comes after the first SaveChanges, so it is saved by a second one.
             OperateContext.CurrentContext.BllSession.IMaterial_BLL.ModifyIsNullADD(materials, s => s.MaterialID == 11);
+            OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).Name);
 
         }
 

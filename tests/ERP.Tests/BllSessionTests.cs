@@ -80,14 +80,14 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void ModifyIsNullAddWithIsAllWritesTheNonPrimitiveFields()
+        public void ModifyIsNullAddWithIsAllWritesEveryColumnButTheKey()
         {
             Sql("INSERT INTO Material (MaterialID, IsDel, CreateUser) VALUES (1, 0, 'old')");
 
             session.IMaterial_BLL.ModifyIsNullADD(new Material { MaterialID = 9, IsDel = true, CreateUser = "all" }, m => m.MaterialID == 1, true);
 
             Assert.Equal(1, session.SaveChanges("Material"));
-            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Material WHERE MaterialID = 1 AND IsDel = 0 AND CreateUser = 'all'"));
+            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Material WHERE MaterialID = 1 AND IsDel = 1 AND CreateUser = 'all'"));
         }
 
         [Fact]
@@ -123,11 +123,12 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void RawSqlRunsThroughTheServiceOverNoTable()
+        public void RawSqlRunsThroughTheServices()
         {
             Assert.Equal(1, session.IObject_BLL.ExecuteSqlCommand("INSERT INTO Product (Code) VALUES (@p0)", "A"));
 
             Assert.Single(((IEnumerable)session.IObject_BLL.SqlQuery("SELECT * FROM Product WHERE Code = @p0", "A")).Cast<object>());
+            Assert.Equal("A", ((IEnumerable)session.IProduct_BLL.SqlQuery("SELECT * FROM Product")).Cast<Product>().Single().Code);
         }
     }
 }

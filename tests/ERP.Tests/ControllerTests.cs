@@ -54,7 +54,7 @@ namespace ERP.Tests
         }
 
         [Fact]
-        public void SystemTestWritesMaterialZeroAndLeavesTheOthers()
+        public void SystemTestWritesMaterialZeroAndAddsItWhereElevenIsMissing()
         {
             Sql("INSERT INTO Material (MaterialID, IsDel, CreateUser) VALUES (0, 1, 'old'), (5, 0, 'kept')");
 
@@ -62,7 +62,8 @@ namespace ERP.Tests
 
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Material WHERE MaterialID = 0 AND IsDel = 0 AND CreateUser IS NULL"));
             Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Material WHERE MaterialID = 5 AND IsDel = 0 AND CreateUser = 'kept'"));
-            Assert.Equal(2L, Sql("SELECT COUNT(*) FROM Material"));
+            Assert.Equal(1L, Sql("SELECT COUNT(*) FROM Material WHERE MaterialID = 6 AND IsDel = 0 AND CreateUser IS NULL"));
+            Assert.Equal(3L, Sql("SELECT COUNT(*) FROM Material"));
         }
 
         [Fact]
