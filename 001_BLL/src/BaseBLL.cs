@@ -49,7 +49,7 @@ namespace BLL
                     // Resolved by the container name "DBSessFactory". Renaming that entry breaks
                     // every service at construction.
                     IDAL.IDBSessionFactory factory = Spring.GetObject<IDBSessionFactory>("DBSessFactory");
-                    iDbSession = factory.GetDBSession() as IDAL.IDBSession;
+                    iDbSession = factory.GetDBSession();
                 }
                 return iDbSession;
             }
