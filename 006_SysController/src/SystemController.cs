@@ -10,10 +10,10 @@ namespace SysController
         {
             // The query result is thrown away.
             OperateContext.CurrentContext.BllSession.IMaterial_BLL.GetListByWhere(s => s.IsDel == false);
-            Material materials = new Material();
+            Material material = new Material();
             // Only IsDel and CreateUser are sent as changed fields, using a freshly built
             // Material.
-            OperateContext.CurrentContext.BllSession.IMaterial_BLL.Modify(materials, new string[]
+            OperateContext.CurrentContext.BllSession.IMaterial_BLL.Modify(material, new string[]
                     {
                         "IsDel",
                         "CreateUser"
@@ -21,7 +21,7 @@ namespace SysController
                     });
             OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).Name);
             // This call comes after the first SaveChanges, so it is saved by a second one.
-            OperateContext.CurrentContext.BllSession.IMaterial_BLL.ModifyIsNullADD(materials, s => s.MaterialID == 11);
+            OperateContext.CurrentContext.BllSession.IMaterial_BLL.ModifyIsNullADD(material, s => s.MaterialID == 11);
             OperateContext.CurrentContext.BllSession.SaveChanges(typeof(Material).Name);
 
         }
